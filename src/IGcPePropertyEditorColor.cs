@@ -1,0 +1,29 @@
+namespace NordaRia.Interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    [TypeLibType(((TypeLibTypeFlags)((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible) 
+                | TypeLibTypeFlags.FDispatchable)))]
+    [Guid("30DA6F50-6158-43ED-97F7-E9B19E58BB1A")]
+    [ComImport()]
+    public interface IGcPePropertyEditorColor : IGcadObject {
+        
+        [DispId(1026)]
+        void GetXData([In()] [MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+        
+        [DispId(1027)]
+        void SetXData([In()] [MarshalAs(UnmanagedType.Struct)] object XDataType, [In()] [MarshalAs(UnmanagedType.Struct)] object XDataValue);
+        
+        [DispId(1028)]
+        void Delete();
+        
+        [DispId(1033)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        GcadDictionary GetExtensionDictionary();
+        
+        [DispId(1141)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        void Erase();
+    }
+}
