@@ -1,0 +1,32 @@
+namespace NordaRia.Interop {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("35E05487-9D08-42B2-8398-4FE3446A2C46")]
+    public interface IGcadSectionSettings : IGcadObject {
+        
+        [DispId(1026)]
+        void GetXData([In] [MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+        
+        [DispId(1027)]
+        void SetXData([In] [MarshalAs(UnmanagedType.Struct)] object XDataType, [In] [MarshalAs(UnmanagedType.Struct)] object XDataValue);
+        
+        [DispId(1028)]
+        void Delete();
+        
+        [DispId(1033)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        GcadDictionary GetExtensionDictionary();
+        
+        [DispId(1141)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        void Erase();
+        
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IGcadSectionTypeSettings GetSectionTypeSettings([In] GcSectionType secType);
+    }
+}
