@@ -166,7 +166,7 @@ namespace NordaRia.Interop {
 		
 		acSectionGenerationDestinationNewBlock = 0x10,
 		
-		gcSectionGenerationDestinationReplgceBlock = 0x20,
+		gcSectionGenerationDestinationReplaceBlock = 0x20,
 		
 		acSectionGenerationDestinationReplaceBlock = 0x20,
 		
