@@ -53,7 +53,7 @@ namespace NordaRia.Interop
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] GcExtendOption option);
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void ClipBoundary([In, MarshalAs(UnmanagedType.Struct)] object boundry);
+        public virtual extern void ClipBoundary([In, MarshalAs(UnmanagedType.Struct)] object boundary);
 
         extern String IGcadDwfUnderlay.Handle
         {
@@ -376,7 +376,7 @@ namespace NordaRia.Interop
         }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        extern void IGcadDwfUnderlay.ClipBoundary([In, MarshalAs(UnmanagedType.Struct)] object boundry);
+        extern void IGcadDwfUnderlay.ClipBoundary([In, MarshalAs(UnmanagedType.Struct)] object boundary);
 
         [ComAliasName("NordaRia.Interop.GCAD_NOUNITS")]
         extern Double IGcadDwfUnderlay.ScaleFactor

@@ -112,7 +112,7 @@ namespace NordaRia.Interop
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(20)]
-		public virtual extern void GenerateSectionGeometry([In][MarshalAs(UnmanagedType.Interface)] GcadEntity pEntity, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionBoundaryObjs, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionFillObjs, [MarshalAs(UnmanagedType.Struct)] out object pBackgroudnObjs, [MarshalAs(UnmanagedType.Struct)] out object pForegroudObjs, [MarshalAs(UnmanagedType.Struct)] out object pCurveTangencyObjs);
+		public virtual extern void GenerateSectionGeometry([In][MarshalAs(UnmanagedType.Interface)] GcadEntity pEntity, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionBoundaryObjs, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionFillObjs, [MarshalAs(UnmanagedType.Struct)] out object pBackgroundObjs, [MarshalAs(UnmanagedType.Struct)] out object pForegroundObjs, [MarshalAs(UnmanagedType.Struct)] out object pCurveTangencyObjs);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IGcadSection2.GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -523,6 +523,6 @@ namespace NordaRia.Interop
 		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		extern void IGcadSection2.GenerateSectionGeometry([In][MarshalAs(UnmanagedType.Interface)] GcadEntity pEntity, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionBoundaryObjs, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionFillObjs, [MarshalAs(UnmanagedType.Struct)] out object pBackgroudnObjs, [MarshalAs(UnmanagedType.Struct)] out object pForegroudObjs, [MarshalAs(UnmanagedType.Struct)] out object pCurveTangencyObjs);
+		extern void IGcadSection2.GenerateSectionGeometry([In][MarshalAs(UnmanagedType.Interface)] GcadEntity pEntity, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionBoundaryObjs, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionFillObjs, [MarshalAs(UnmanagedType.Struct)] out object pBackgroundObjs, [MarshalAs(UnmanagedType.Struct)] out object pForegroundObjs, [MarshalAs(UnmanagedType.Struct)] out object pCurveTangencyObjs);
 	}
 }

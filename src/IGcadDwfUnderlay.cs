@@ -332,7 +332,7 @@ namespace NordaRia.Interop {
         }
         
         [DispId(11)]
-        void ClipBoundary([In] [MarshalAs(UnmanagedType.Struct)] object boundry);
+        void ClipBoundary([In] [MarshalAs(UnmanagedType.Struct)] object boundary);
         
         [ComAliasName("NordaRia.Interop.GCAD_NOUNITS")]
         double ScaleFactor {

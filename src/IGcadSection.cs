@@ -86,6 +86,6 @@ namespace NordaRia.Interop {
         void CreateJog([In] [MarshalAs(UnmanagedType.Struct)] object varPt);
         
         [DispId(20)]
-        void GenerateSectionGeometry([In] [MarshalAs(UnmanagedType.Interface)] GcadEntity pEntity, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionBoundaryObjs, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionFillObjs, [MarshalAs(UnmanagedType.Struct)] out object pBackgroudnObjs, [MarshalAs(UnmanagedType.Struct)] out object pForegroudObjs, [MarshalAs(UnmanagedType.Struct)] out object pCurveTangencyObjs);
+        void GenerateSectionGeometry([In] [MarshalAs(UnmanagedType.Interface)] GcadEntity pEntity, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionBoundaryObjs, [MarshalAs(UnmanagedType.Struct)] out object pIntersectionFillObjs, [MarshalAs(UnmanagedType.Struct)] out object pBackgroundObjs, [MarshalAs(UnmanagedType.Struct)] out object pForegroundObjs, [MarshalAs(UnmanagedType.Struct)] out object pCurveTangencyObjs);
     }
 }

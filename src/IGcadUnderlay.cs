@@ -74,6 +74,6 @@ namespace NordaRia.Interop {
         object IntersectWith([In] [MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] GcExtendOption option);
         
         [DispId(11)]
-        void ClipBoundary([In] [MarshalAs(UnmanagedType.Struct)] object boundry);
+        void ClipBoundary([In] [MarshalAs(UnmanagedType.Struct)] object boundary);
     }
 }
