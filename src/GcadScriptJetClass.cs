@@ -28,7 +28,7 @@ namespace NordaRia.Interop {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
-        public virtual extern void AddNamedItem([In()] [MarshalAs(UnmanagedType.BStr)] string pstrCode, [In()] uint dwFlags = 6u);
+        public virtual extern void AddNamedItem([In()] [MarshalAs(UnmanagedType.BStr)] string pstrName, [In()] uint dwFlags = 6u);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]

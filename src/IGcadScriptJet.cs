@@ -21,7 +21,7 @@ namespace NordaRia.Interop {
         void Close();
         
         [DispId(5)]
-        void AddNamedItem([In] [MarshalAs(UnmanagedType.BStr)] string pstrCode, [In] uint dwFlags = 6u);
+        void AddNamedItem([In] [MarshalAs(UnmanagedType.BStr)] string pstrName, [In] uint dwFlags = 6u);
         
         [DispId(6)]
         void AddVariant([In] [MarshalAs(UnmanagedType.BStr)] string varName, [In] [MarshalAs(UnmanagedType.Struct)] object var);
